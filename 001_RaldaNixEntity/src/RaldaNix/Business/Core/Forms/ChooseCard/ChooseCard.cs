@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace RaldaNix.Business.Core.Forms.ChooseCard
+{
+    public partial class ChooseCard : FenvaDex.MIForm.ChooseCard
+    {
+        /// <summary>
+        /// All behaviour comes from the base form. This class only runs the designer setup.
+        /// </summary>
+        public ChooseCard()
+        {
+            InitializeComponent();
+        }
+    }
+}

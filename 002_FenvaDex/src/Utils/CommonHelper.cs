@@ -1,0 +1,75 @@
+using FenvaDex.Globals;
+using System;
+using System.IO;
+using System.Management;
+
+namespace FenvaDex.Utils
+{
+    class StringHelper
+    {
+        /// <summary>
+        /// pos is 1-based: "a|b|c" with pos 2 gives "b"; pos 0 or beyond the piece count throws,
+        /// and a trailing separator yields an empty last piece.
+        /// </summary>
+        public static string  getDestPosStrBySpliter(string source,int pos,string spliter="|")
+        {
+            string[] result= source.Split(new string[] { spliter }, StringSplitOptions.None);
+            return result[pos - 1];
+        }
+    }
+
+    class TimeStampHelper
+    {
+        public static  long get13()
+        {
+            // Milliseconds since the Unix epoch in UTC, truncated toward zero, so the value is 13
+            // digits for current dates.
+            TimeSpan ts = DateTime.Now.ToUniversalTime() - new DateTime(1970, 1, 1);
+            long m_13 = (long)ts.TotalMilliseconds;
+            return m_13;
+        }
+
+        public static long get10()
+        {
+            TimeSpan ts = DateTime.Now.ToUniversalTime() - new DateTime(1970, 1, 1);
+            // Same epoch as get13 but in whole seconds, giving a 10-digit value; get13 divided by
+            // 1000 matches it within the same second.
+            long m_10 = (long)ts.TotalSeconds;
+            return m_10;
+        }
+
+    }
+    class ZipFileHelper
+    {
+         ///<summary>  
+        ///解压一个 zip 文件。    
+        ///sourcePath：原始文件    
+        ///destPath：解压路径 
+        ///error  是否出现异常    
+        ///</summary>  
+         public static int ExtractFile(string sourcePath, string destPath, out string error)
+         {
+              error = "";
+              try
+              {
+                    if (!File.Exists(sourcePath))
+                    {
+                        error = "原始文件不存在";
+                        return -1;
+                    }
+
+                    // Throws if any entry already exists under destPath, which lands in the catch
+                    // and returns -1.
+                    System.IO.Compression.ZipFile.ExtractToDirectory(sourcePath, destPath);
+                       
+                    return 0;
+              }
+              catch (Exception ex)
+              {
+                    error = "提取文件异常：" + ex.Message;
+                    return  -1;
+              }
+
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using Newtonsoft.Json.Linq;
+using FenvaDex.Entity.Enums;
+
+namespace FenvaDex.Utils.MIInvoke
+{
+    partial class InvokeDllCenter : IInvokeCenter
+    {
+    }
+}
