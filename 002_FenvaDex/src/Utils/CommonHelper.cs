@@ -72,4 +72,27 @@ namespace FenvaDex.Utils
 
         }
     }
+
+    class DateHelper
+    {
+        /// <summary>
+        /// 当天日期，如20261213，用作日志文件名前缀
+        /// </summary>
+        public static string GetShortDateTimeNow()
+        {
+            return DateTime.Now.ToString("yyyyMMdd");
+        }
+    }
+
+    class FileHelper
+    {
+        /// <summary>
+        /// 追加写入文件，目录不存在时先创建
+        /// </summary>
+        public static void Write(string fileName, string content, string folder)
+        {
+            Directory.CreateDirectory(folder);
+            File.AppendAllText(Path.Combine(folder, fileName), content + "\r\n");
+        }
+    }
 }

@@ -151,7 +151,7 @@ namespace FenvaDex.Utils.MIInvoke
         /// Transport errors are not caught here; the finally logs and saves to the database even
         /// when Init or Business fails.
         /// </summary>
-        private JObject invokeCenterService(string data,ModeEnum mode=ModeEnum.REST)
+        public JObject invokeCenterService(string data,ModeEnum mode=ModeEnum.REST)
         {
             JObject result = new JObject();
             try {

@@ -54,6 +54,32 @@ namespace FenvaDex.Utils.MIInvoke
             }
         }
 
+        public int BusinessExt(string inputData, ref string outputData, ref string pErrMsg)
+        {
+            // Same call as Business with no extra handling.
+            return Business(inputData, ref outputData, ref pErrMsg);
+        }
+
+        public int UploadFile(string inputData, ref string outputData, ref string pErrMsg)
+        {
+            // 文件上传与业务交易同样调用
+            return Business(inputData, ref outputData, ref pErrMsg);
+        }
+
+        /// <summary>
+        /// 与Business同样调用；失败时outputData为失败原因
+        /// </summary>
+        public int DownloadFile(string inputData, ref string outputData)
+        {
+            string pErrMsg = "";
+            int infcode = Business(inputData, ref outputData, ref pErrMsg);
+            if (infcode != 0)
+            {
+                outputData = pErrMsg;
+            }
+            return infcode;
+        }
+
         public int Init(ref string pErrMsg)
         {
             pErrMsg = "";

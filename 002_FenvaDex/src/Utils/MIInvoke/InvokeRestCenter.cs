@@ -64,18 +64,10 @@ namespace FenvaDex.Utils.MIInvoke
             JObject result = new JObject();
             try
             {
-                //如果访问的服务是http请求则使用下列代码
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(GlobalVariables.curEvt.URL);
-                request.Method = "POST";
+                HttpWebRequest request = PostRequest(inputData);
                 var Random16Str = System.Guid.NewGuid().ToString();
                 //10位时间戳
                 var latentTime = TimeStampHelper.get10().ToString();
-                request.ContentType = "application/json";
-                byte[] datas = System.Text.Encoding.GetEncoding("UTF-8").GetBytes(inputData);
-                request.ContentLength = datas.Length;
-                System.IO.Stream newStream = request.GetRequestStream();
-                newStream.Write(datas, 0, datas.Length);
-                newStream.Close();
                 HttpWebResponse response = null;
                 try
                 {
@@ -108,6 +100,63 @@ namespace FenvaDex.Utils.MIInvoke
                 result.Add("infcode", -1);
                 result.Add("err_msg", "调用中心服务异常invokeCenterService(1):" + e.Message);
                 outputData = JsonHelper.toJsonString(result);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// 以UTF-8 JSON向当前环境的URL发出POST请求，请求体已写入
+        /// </summary>
+        private static HttpWebRequest PostRequest(string inputData)
+        {
+            //如果访问的服务是http请求则使用下列代码
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(GlobalVariables.curEvt.URL);
+            request.Method = "POST";
+            request.ContentType = "application/json";
+            byte[] datas = System.Text.Encoding.GetEncoding("UTF-8").GetBytes(inputData);
+            request.ContentLength = datas.Length;
+            System.IO.Stream newStream = request.GetRequestStream();
+            newStream.Write(datas, 0, datas.Length);
+            newStream.Close();
+            return request;
+        }
+
+        public int UploadFile(string inputData, ref string outputData, ref string pErrMsg)
+        {
+            // 文件上传与业务交易同样提交
+            return Business(inputData, ref outputData, ref pErrMsg);
+        }
+
+        /// <summary>
+        /// 文件下载(9102)：回复的字节保存到curEvt.Path\Download下，文件名取入参的fsDownloadIn.filename，
+        /// outputData为指明所存文件的JSON；回复是JSON时为中心的错误信息，原样放入outputData并返回-1
+        /// </summary>
+        public int DownloadFile(string inputData, ref string outputData)
+        {
+            outputData = "";
+            try
+            {
+                using (HttpWebResponse response = (HttpWebResponse)PostRequest(inputData).GetResponse())
+                using (MemoryStream ms = new MemoryStream())
+                {
+                    response.GetResponseStream().CopyTo(ms);
+                    if (response.ContentType.Contains("json"))
+                    {
+                        outputData = Encoding.UTF8.GetString(ms.ToArray());
+                        return -1;
+                    }
+                    string folder = GlobalVariables.curEvt.Path + @"\Download";
+                    Directory.CreateDirectory(folder);
+                    string fileName = folder + @"\" + JObject.Parse(inputData)["input"]["fsDownloadIn"]["filename"];
+                    File.WriteAllBytes(fileName, ms.ToArray());
+                    JObject result = new JObject { { "infcode", 0 }, { "err_msg", "" }, { "output", new JObject { { "filename", fileName } } } };
+                    outputData = JsonHelper.toJsonString(result);
+                    return 0;
+                }
+            }
+            catch (Exception e)
+            {
+                outputData = "调用中心服务异常DownloadFile:" + e.Message;
                 return -1;
             }
         }
