@@ -45,6 +45,7 @@ namespace RaldaNix.Tests
             Assert.Equal("390", GlobalVariables.pat.CurrentInsuInfo.Insutype);
             Assert.Equal("310000", GlobalVariables.pat.CurrentInsuInfo.InsuplcAdmdvs);
             Assert.Equal("2101", GlobalVariables.pat.CurrentInsuInfo.PsnIdettype);
+            Assert.Null(result.SelectToken("result.insuinfo[0].psn_idet_type"));
         }
 
         [Fact]

@@ -91,7 +91,7 @@ namespace FenvaDex
                     if (result["errorCode"].Int() == 0)
                     {
                         JToken baseinfo = result.SelectToken("result.baseinfo");
-                        JObject insuinfo = result.SelectToken("result.insuinfo[0]") as JObject ?? new JObject();
+                        JObject insuinfo = result.SelectToken("result.insuinfo[0]")?.DeepClone() as JObject ?? new JObject();
                         insuinfo.Merge(result.SelectToken("result.idetinfo[0]"));
                         SetPatient(new Patient
                         {
