@@ -31,7 +31,10 @@ namespace FenvaDex.Common
                         mo.Dispose();
                         break;
                     }
+                    mo.Dispose();
                 }
+                moc2.Dispose();
+                mc.Dispose();
                 moc2 = null;
                 mc = null;
                 return mac;
@@ -51,9 +54,9 @@ namespace FenvaDex.Common
         {
             //ip地址  
             IPHostEntry IpEntry = Dns.GetHostEntry(Dns.GetHostName());
-            // Prefers an IPv4 address. If there is none, it falls back to the second entry, which
-            // throws when the list holds fewer than two addresses. Nothing here catches that.
-            IPAddress address = IpEntry.AddressList.FirstOrDefault(a => a.AddressFamily == AddressFamily.InterNetwork) ?? IpEntry.AddressList[1];
+            // Prefers an IPv4 address. If there is none, it falls back to the second entry, or to
+            // the first when the list holds only one address.
+            IPAddress address = IpEntry.AddressList.FirstOrDefault(a => a.AddressFamily == AddressFamily.InterNetwork) ?? IpEntry.AddressList.ElementAtOrDefault(1) ?? IpEntry.AddressList[0];
             string ip = address.ToString();
             return ip;
         }

@@ -194,7 +194,7 @@ namespace FenvaDex.Entity.MIDatatable
         /// <summary>
         /// 撤销医师的医保医师代码
         /// </summary>
-        [IrisColumn(Name = "UndoDrCode", Desc = "撤销医师的医保医师代码", DbType = "VarChar(50)", SqlFieldName = "UndrCode", Order = 28, CanBeNull = true)]
+        [IrisColumn(Name = "UndoDrCode", Desc = "撤销医师的医保医师代码", DbType = "VarChar(50)", SqlFieldName = "UndoDrCode", Order = 28, CanBeNull = true)]
         [StringLength(50, ErrorMessage = "撤销医师的医保医师代码长度不能超过50个字符")]
         public string UndoDrCode { get; set; }
 

@@ -69,6 +69,7 @@ namespace FenvaDex.Utils.MIInvoke
             {
                 // Any failure, including a non-JSON reply, becomes an error object with code -1
                 // rather than an exception.
+                (ex as WebException)?.Response?.Close();
                 result = JsonHelper.setExceptionJson(-1, serviceDesc, ex.Message);
                 responseData = JsonConvert.SerializeObject(result);
                 return result;
@@ -174,14 +175,14 @@ namespace FenvaDex.Utils.MIInvoke
                         }
                         catch (Exception)
                         {
-                            result.Add("infcode", infcode);
+                            result.Add("infcode", -1);
                             result.Add("err_msg", "返回参数异常:"+outputStr);
                         }
                     }
                     else
                     {
                         result.Add("infcode", infcode);
-                        result.Add("err_msg", outputStr);
+                        result.Add("err_msg", string.IsNullOrEmpty(pErrMsg) ? outputStr : pErrMsg);
                         return result;
 
                     }

@@ -83,6 +83,8 @@ namespace FenvaDex.Utils.MIInvoke
                     Stream stream = responseEx.GetResponseStream();
                     StreamReader myStreamReader = new StreamReader(stream, Encoding.UTF8);
                     string sContent = myStreamReader.ReadToEnd();
+                    myStreamReader.Close();
+                    responseEx.Close();
 
                     // The server's error body is wrapped in a -99 exception JSON so the caller
                     // still receives readable text.
@@ -156,6 +158,7 @@ namespace FenvaDex.Utils.MIInvoke
             }
             catch (Exception e)
             {
+                (e as WebException)?.Response?.Close();
                 outputData = "调用中心服务异常DownloadFile:" + e.Message;
                 return -1;
             }
