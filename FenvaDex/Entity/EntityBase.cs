@@ -60,21 +60,21 @@ namespace FenvaDex.Entity
                 string headerName = displayNameAttr.DisplayName;
                 var len = CalculateVarCharLength(headerName);
                 
-                StringLengthAttribute stringLenthAttr =
+                StringLengthAttribute stringLengthAttr =
                     info.GetCustomAttribute<StringLengthAttribute>();
-                if (stringLenthAttr == null)
+                if (stringLengthAttr == null)
                 {
                     continue;
                 }
 
-                int stringLength = stringLenthAttr.MaximumLength;
+                int stringLength = stringLengthAttr.MaximumLength;
                 
                 // The width is the larger of StringLength and the header's UTF-8 byte count, times
                 // 6.5. For example, a four-character Chinese header is 12 bytes; with StringLength
                 // 50 that gives 325, which is above 200 and so auto-sized.
-                int headername = stringLength > len ? (int)(stringLength * 6.5f) : (int)(len * 6.5f);
-                var auto = (headername > 200);
-                AddDGVColumn(dgv, headerName, info.Name, headername,auto);
+                int columnWidth = stringLength > len ? (int)(stringLength * 6.5f) : (int)(len * 6.5f);
+                var auto = (columnWidth > 200);
+                AddDGVColumn(dgv, headerName, info.Name, columnWidth,auto);
             }
 			// The handler is added on every call, so calling this repeatedly on the same grid
 			// stacks handlers.

@@ -36,7 +36,7 @@ namespace FenvaDex.Extensions.Trade
         {
             var type = tradeEnum.GetType();
             var fieldInfo = type.GetField(tradeEnum.ToString());
-            var attributeInfo = getAttribte(fieldInfo);
+            var attributeInfo = getAttribute(fieldInfo);
             if (attributeInfo != null) return attributeInfo.Mode;
             return ModeEnum.REST;
         } 
@@ -52,12 +52,12 @@ namespace FenvaDex.Extensions.Trade
             FieldInfo[] fieldsInfo = type.GetFields();
             foreach (FieldInfo fieldInfo in fieldsInfo)
             {
-                var attributeInfo = getAttribte(fieldInfo);
+                var attributeInfo = getAttribute(fieldInfo);
                 if (code.Equals(attributeInfo?.Code))
                 {
                     // Enum members are static fields, so the argument passed to GetValue is
                     // ignored.
-                    return (TradeEnum)fieldInfo.GetValue(tradeEnum);;
+                    return (TradeEnum)fieldInfo.GetValue(tradeEnum);
                 }
             }
             return TradeEnum.DEFAULT;
@@ -67,7 +67,7 @@ namespace FenvaDex.Extensions.Trade
         /// Returns null for a null field or when the field does not carry exactly one
         /// TradeAttribute.
         /// </summary>
-        private static TradeAttribute getAttribte(FieldInfo fd)
+        private static TradeAttribute getAttribute(FieldInfo fd)
         {
             TradeAttribute attribute = null;
             if (fd == null)
@@ -124,13 +124,13 @@ namespace FenvaDex.Extensions.Trade
 
         private static string getFieldCode(FieldInfo fd)
         {
-            var attributeInfo = getAttribte(fd);
+            var attributeInfo = getAttribute(fd);
             return attributeInfo?.Code;
         }
 
         private static string getFieldName(FieldInfo fd)
         {
-            var attributeInfo = getAttribte(fd);
+            var attributeInfo = getAttribute(fd);
             return attributeInfo?.Name;
         }
         
