@@ -26,7 +26,7 @@ namespace FenvaDex.Globals
         /// </summary>
         public static IHISBusinessInfo hisBusinessInfo;
         /// <summary>
-        /// 经办人信息
+        /// HIS入参
         /// </summary>
         public static IInparam inparam;
 

@@ -27,13 +27,11 @@ namespace FenvaDex.Utils.MIInvoke
         {
             
             string responseData = "";
-            string input = "";
             JObject result = new JObject();
             try {
                 
-                input = serviceURL;
                 //如果服务是https的
-                System.Net.ServicePointManager.ServerCertificateValidationCallback = delegate (Object ssender, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
+                System.Net.ServicePointManager.ServerCertificateValidationCallback = delegate (Object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
                 {
                     // Accepts a certificate only when there are no policy errors; the callback and
                     // protocol list are process-wide, affecting every later request.
@@ -41,8 +39,8 @@ namespace FenvaDex.Utils.MIInvoke
                 };
                 System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
                 //创建一个web访问请求
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(input);
-                byte[] datas = System.Text.Encoding.GetEncoding("UTF-8").GetBytes(data);
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(serviceURL);
+                byte[] datas = Encoding.UTF8.GetBytes(data);
                 request.Method = "POST";
                 request.ContentLength = datas.Length;
                 //构建一个请求
@@ -71,7 +69,6 @@ namespace FenvaDex.Utils.MIInvoke
                 // rather than an exception.
                 (ex as WebException)?.Response?.Close();
                 result = JsonHelper.setExceptionJson(-1, serviceDesc, ex.Message);
-                responseData = JsonConvert.SerializeObject(result);
                 return result;
 
             }
@@ -156,15 +153,15 @@ namespace FenvaDex.Utils.MIInvoke
         {
             JObject result = new JObject();
             try {
-                IInvokeCenter factory = new InvokeCenterFactory().create(mode);
+                IInvokeCenter invokeCenter = new InvokeCenterFactory().create(mode);
                 string outputStr = "";
                 string pErrMsg = "";
                 //动态库初始化
-                int infcode = factory.Init(ref pErrMsg);
+                int infcode = invokeCenter.Init(ref pErrMsg);
                 if (infcode == 0)
                 {
                     //动态库通用业务函数
-                    infcode = factory.Business(data, ref outputStr, ref pErrMsg);
+                    infcode = invokeCenter.Business(data, ref outputStr, ref pErrMsg);
                     // A successful call with empty output is reported as failure carrying infcode
                     // 0 and an empty err_msg.
                     if (infcode == 0 && !string.IsNullOrEmpty(outputStr))
@@ -212,13 +209,13 @@ namespace FenvaDex.Utils.MIInvoke
         public JObject DownloadCenterFile(string data, ModeEnum mode = ModeEnum.REST)
         {
             //工厂模式调用
-            IInvokeCenter factory = new InvokeCenterFactory().create(mode);
+            IInvokeCenter invokeCenter = new InvokeCenterFactory().create(mode);
             //调用输出
             string outputStr = "";
             JObject result = new JObject();
             // Only a zero code parses outputStr, which throws if it is not JSON; any other code is
             // reported as -1 with the raw output.
-            int infcode = factory.DownloadFile(data, ref outputStr);
+            int infcode = invokeCenter.DownloadFile(data, ref outputStr);
             if (infcode == 0)
             {
                 result = JObject.Parse(outputStr);
@@ -237,24 +234,23 @@ namespace FenvaDex.Utils.MIInvoke
         /// nothing is saved.
         /// </summary>
         private void saveCenterLog(string inParam ,string outParam, string inParamPlain, string outParamPlain) {
-            dynamic  result = new JObject();
-            string input = "";
+            JObject request = new JObject();
             try
             {
                 //插入医保交互日志入库
                 // 通过JSON对象解析数据
-                JObject inParamObj = new JObject(JObject.Parse(inParam));
-                JObject outParamObj = new JObject(JObject.Parse(outParam));
-                JObject inParamPlainObj = new JObject(JObject.Parse(inParamPlain));
-                JObject outParamPlainObj = new JObject(JObject.Parse(outParamPlain));
+                JObject inParamObj = JObject.Parse(inParam);
+                JObject outParamObj = JObject.Parse(outParam);
+                JObject inParamPlainObj = JObject.Parse(inParamPlain);
+                JObject outParamPlainObj = JObject.Parse(outParamPlain);
                 //构建JSON数组参数
                 JArray jsonArr = new JArray();
                 JObject param = new JObject();
 
-                param.Add("inParam", JObject.FromObject(inParamObj));
-                param.Add("outParam", JObject.FromObject(outParamObj));
-                param.Add("inParamPlain", JObject.FromObject(inParamPlainObj));
-                param.Add("outParamPlain", JObject.FromObject(outParamPlainObj));
+                param.Add("inParam", inParamObj);
+                param.Add("outParam", outParamObj);
+                param.Add("inParamPlain", inParamPlainObj);
+                param.Add("outParamPlain", outParamPlainObj);
                 param.Add("HospitalDr", GlobalVariables.inf.HospitalDr);
                 param.Add("InterfaceDr", GlobalVariables.inf.InterfaceDr);
                 param.Add("updateUserID", GlobalVariables.user.ID);
@@ -265,16 +261,15 @@ namespace FenvaDex.Utils.MIInvoke
 
                 // The saved log is sent through the insurance middleware, whose own call logging
                 // also runs.
-                result.code = "09010021";
-                result.Add("params", jsonArr);
-                // Errors from the save call are returned as JSON and not raised, so input holds
-                // any failure text.
-                input =  invokeInsuService(result.ToString(), "保存日志到数据库").ToString();
+                request.Add("code", "09010021");
+                request.Add("params", jsonArr);
+                // Errors from the save call are returned as JSON and not raised.
+                invokeInsuService(request.ToString(), "保存日志到数据库");
             }
             catch (Exception e)
             {
-                input = JsonHelper.setExceptionJson(-100, "保存日志异常", e.Message).ToString();
-                GlobalVariables.writeLog_Iris("保存日志异常:" + input.ToString());
+                string error = JsonHelper.setExceptionJson(-100, "保存日志异常", e.Message).ToString();
+                GlobalVariables.writeLog_Iris("保存日志异常:" + error);
 
             }
 
