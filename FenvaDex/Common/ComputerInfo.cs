@@ -19,8 +19,8 @@ namespace FenvaDex.Common
             {
                 string mac = "";
                 ManagementClass mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
-                ManagementObjectCollection moc2 = mc.GetInstances();//注意：此处不能加using  
-                foreach (ManagementObject mo in moc2)
+                ManagementObjectCollection moc = mc.GetInstances();//注意：此处不能加using  
+                foreach (ManagementObject mo in moc)
                 {
                     // Takes the first adapter that has IP enabled. On machines with several such
                     // adapters, the result depends on the order WMI returns them.
@@ -33,9 +33,9 @@ namespace FenvaDex.Common
                     }
                     mo.Dispose();
                 }
-                moc2.Dispose();
+                moc.Dispose();
                 mc.Dispose();
-                moc2 = null;
+                moc = null;
                 mc = null;
                 return mac;
             }
@@ -57,8 +57,7 @@ namespace FenvaDex.Common
             // Prefers an IPv4 address. If there is none, it falls back to the second entry, or to
             // the first when the list holds only one address.
             IPAddress address = IpEntry.AddressList.FirstOrDefault(a => a.AddressFamily == AddressFamily.InterNetwork) ?? IpEntry.AddressList.ElementAtOrDefault(1) ?? IpEntry.AddressList[0];
-            string ip = address.ToString();
-            return ip;
+            return address.ToString();
         }
     }
 }

@@ -25,8 +25,7 @@ namespace FenvaDex.Utils
             // Milliseconds since the Unix epoch in UTC, truncated toward zero, so the value is 13
             // digits for current dates.
             TimeSpan ts = DateTime.Now.ToUniversalTime() - new DateTime(1970, 1, 1);
-            long m_13 = (long)ts.TotalMilliseconds;
-            return m_13;
+            return (long)ts.TotalMilliseconds;
         }
 
         public static long get10()
@@ -34,8 +33,7 @@ namespace FenvaDex.Utils
             TimeSpan ts = DateTime.Now.ToUniversalTime() - new DateTime(1970, 1, 1);
             // Same epoch as get13 but in whole seconds, giving a 10-digit value; get13 divided by
             // 1000 matches it within the same second.
-            long m_10 = (long)ts.TotalSeconds;
-            return m_10;
+            return (long)ts.TotalSeconds;
         }
 
     }

@@ -65,9 +65,6 @@ namespace FenvaDex.Utils.MIInvoke
             try
             {
                 HttpWebRequest request = PostRequest(inputData);
-                var Random16Str = System.Guid.NewGuid().ToString();
-                //10位时间戳
-                var latentTime = TimeStampHelper.get10().ToString();
                 HttpWebResponse response = null;
                 try
                 {
@@ -115,7 +112,7 @@ namespace FenvaDex.Utils.MIInvoke
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(GlobalVariables.curEvt.URL);
             request.Method = "POST";
             request.ContentType = "application/json";
-            byte[] datas = System.Text.Encoding.GetEncoding("UTF-8").GetBytes(inputData);
+            byte[] datas = Encoding.UTF8.GetBytes(inputData);
             request.ContentLength = datas.Length;
             System.IO.Stream newStream = request.GetRequestStream();
             newStream.Write(datas, 0, datas.Length);
@@ -183,7 +180,7 @@ namespace FenvaDex.Utils.MIInvoke
             if (response != null)
             {
                 System.IO.Stream s = response.GetResponseStream();
-                StreamReader read = new System.IO.StreamReader(s, Encoding.GetEncoding("UTF-8"));
+                StreamReader read = new System.IO.StreamReader(s, Encoding.UTF8);
                 responseData = read.ReadToEnd();
                 read.Close();
                 response.Close();
